@@ -1,0 +1,41 @@
+// Stand-in for the MetroFramework UI library: the enums and the message box that the program calls.
+using System;
+using System.Windows.Forms;
+
+namespace MetroFramework
+{
+    public enum MetroColorStyle { Default, Black, Blue, Brown, Green, Lime, Magenta, Orange, Pink, Purple, Red, Silver, Teal, White, Yellow }
+
+    public enum MetroThemeStyle { Default, Light, Dark }
+
+    public enum MetroCheckBoxWeight { Regular, Light }
+
+    public enum MetroLabelSize { Medium, Tall }
+
+    public enum MetroLabelWeight { Light, Regular, Bold }
+
+    /// <summary>
+    /// A real message box owned by the given window. Called off the owner's UI thread, it is shown
+    /// on that thread through Invoke, and the caller waits for the answer.
+    /// </summary>
+    public static class MetroMessageBox
+    {
+        public static DialogResult Show(IWin32Window owner, string message)
+        {
+            return Show(owner, message, "");
+        }
+
+        public static DialogResult Show(IWin32Window owner, string message, string title)
+        {
+            return Show(owner, message, title, MessageBoxButtons.OK, MessageBoxIcon.None);
+        }
+
+        public static DialogResult Show(IWin32Window owner, string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            Control control = owner as Control;
+            if (control != null && control.InvokeRequired)
+                return (DialogResult)control.Invoke(new Func<DialogResult>(() => MessageBox.Show(owner, message, title, buttons, icon)));
+            return MessageBox.Show(owner, message, title, buttons, icon);
+        }
+    }
+}
