@@ -382,6 +382,7 @@ namespace SRTDownloader_v2
             if (IsConnectedToInternet())
             {
                 Opensubhub proxy = (Opensubhub)XmlRpcProxyGen.Create(typeof(Opensubhub));
+                proxy.Url = Properties.Settings.Default.serverUrl;
                 string[] hash = new string[noOfFiles];
                 double[] fSize = new double[noOfFiles];
 
@@ -520,6 +521,7 @@ namespace SRTDownloader_v2
                  if (IsConnectedToInternet())
                  {
                      Opensubhub proxy = (Opensubhub)XmlRpcProxyGen.Create(typeof(Opensubhub));
+                     proxy.Url = Properties.Settings.Default.serverUrl;
                      byte[] movieHash = Main.ComputeHash(paths);
                      string hash = Main.ToHexadecimal(movieHash);
                      FileInfo f = new FileInfo(paths);
@@ -730,14 +732,14 @@ namespace SRTDownloader_v2
         }
 
         /// <summary>
-        /// Opens and closes a TCP connection to port 80 on a public host; any failure, including
+        /// Opens and closes a TCP connection to port 80 on the connectionCheckHost setting's host; any failure, including
         /// name lookup, counts as offline. The call blocks until the connect succeeds or fails.
         /// </summary>
         public bool IsConnectedToInternet()
         {
             try
             {
-                System.Net.Sockets.TcpClient clnt = new System.Net.Sockets.TcpClient("www.google.com", 80);
+                System.Net.Sockets.TcpClient clnt = new System.Net.Sockets.TcpClient(Properties.Settings.Default.connectionCheckHost, 80);
                 clnt.Close();
                 return true;
             }
