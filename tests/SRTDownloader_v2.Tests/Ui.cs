@@ -127,12 +127,12 @@ namespace SRTDownloader_v2.Tests
             Click("metroButton2");
         }
 
+        /// <summary>Waits until the clicks posted so far have run and the download worker has finished.</summary>
         public void WaitIdle()
         {
-            Thread.Sleep(200);
+            Ui.Do(() => { });
             for (int i = 0; i < 300 && Get<BackgroundWorker>("backgroundWorker1").IsBusy; i++)
                 Thread.Sleep(100);
-            Ui.Do(() => { });
         }
 
         public void Dispose() => Ui.Do(() => Form.Dispose());
