@@ -23,9 +23,9 @@ namespace SRTDownloader_v2
 	public class mainForm : MetroForm
 	{
         /// <summary>
-        /// Both stay null until the matching tile is clicked in this session; the save handler
-        /// stores whatever they hold, and mainForm_Load restores nothing for a value that matches
-        /// no case.
+        /// Both start from the saved values in mainForm_Load and change when the matching tile is
+        /// clicked; the save handler stores whatever they hold, and mainForm_Load restores nothing
+        /// for a value that matches no case.
         /// </summary>
         string setStyle;
         string setTheme;
@@ -225,6 +225,8 @@ namespace SRTDownloader_v2
             string l = Properties.Settings.Default.langPref;
             string k = Properties.Settings.Default.style;
             string m = Properties.Settings.Default.theme;
+            setStyle = k;
+            setTheme = m;
       
             switch (k)
             {

@@ -88,10 +88,10 @@ namespace SRTDownloader_v2.Tests
                 Assert.Equal("Settings has been Updated Sucessfully", Ui.CloseMessageBox());
             }
             Ui.Settings.Reload();
+            Ui.PointAtServer();
             Assert.Equal("fre", Ui.Settings["langPref"]);
             Assert.Equal("Dark", Ui.Settings["theme"]);
             string style = (string)Ui.Settings["style"];
-            Ui.ResetSettings("fre", style, "Dark");
 
             using (var app = new App())
             {
@@ -106,6 +106,22 @@ namespace SRTDownloader_v2.Tests
                 app.Download(ServerFixture.Win(media + "/one.mkv"));
                 app.WaitIdle();
                 Assert.Equal(ServerFixture.Subtitle("one-french.srt"), File.ReadAllText(media + "/one.srt"));
+
+                // A save that changes only the language keeps the restored look.
+                app.SetChecked("French", false);
+                app.SetChecked("Germany", true);
+                app.Click("savebtn");
+                Assert.Equal("Settings has been Updated Sucessfully", Ui.CloseMessageBox());
+            }
+            Ui.Settings.Reload();
+            Ui.PointAtServer();
+
+            using (var app = new App())
+            {
+                Assert.True(Ui.Do(() => app.Get<CheckBox>("Germany").Checked));
+                var manager = app.Get<MetroStyleManager>("metroStyleManager");
+                Assert.Equal(MetroThemeStyle.Dark, Ui.Do(() => manager.Theme));
+                Assert.Equal(style, Ui.Do(() => manager.Style.ToString()));
             }
         }
     }

@@ -9,7 +9,7 @@ namespace SRTDownloader_v2.Tests
 {
     /// <summary>
     /// Builds a subtitle library in a temp folder and serves it with the stand-in server on port 80
-    /// of 127.0.0.1, where the settings that ResetSettings writes point the program.
+    /// of 127.0.0.1, where the settings that PointAtServer writes point the program.
     /// </summary>
     public sealed class ServerFixture : IDisposable
     {

@@ -53,13 +53,19 @@ namespace SRTDownloader_v2.Tests
             (ApplicationSettingsBase)typeof(mainForm).Assembly.GetType("SRTDownloader_v2.Properties.Settings").GetProperty("Default").GetValue(null);
 
         /// <summary>Points the program at the stand-in server, with English and no saved look.</summary>
-        public static void ResetSettings(string langPref = "eng", string style = "", string theme = "")
+        public static void ResetSettings()
+        {
+            PointAtServer();
+            Settings["langPref"] = "eng";
+            Settings["style"] = "";
+            Settings["theme"] = "";
+        }
+
+        /// <summary>Points only the two application-scoped settings at the stand-in server.</summary>
+        public static void PointAtServer()
         {
             Settings["serverUrl"] = "http://127.0.0.1/xml-rpc";
             Settings["connectionCheckHost"] = "127.0.0.1";
-            Settings["langPref"] = langPref;
-            Settings["style"] = style;
-            Settings["theme"] = theme;
         }
 
         /// <summary>
