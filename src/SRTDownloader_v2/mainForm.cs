@@ -359,8 +359,11 @@ namespace SRTDownloader_v2
                 {
                     DownSub(i);
                 }
-                MetroFramework.MetroMessageBox.Show(this, "All Subtitles Downloaded", "SrtDownloader", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                metroProgressBar2.ProgressBarStyle = ProgressBarStyle.Blocks;
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    MetroFramework.MetroMessageBox.Show(this, "All Subtitles Downloaded", "SrtDownloader", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    metroProgressBar2.ProgressBarStyle = ProgressBarStyle.Blocks;
+                }));
             }
             else if (File.Exists(path.Text))
             {
@@ -369,7 +372,7 @@ namespace SRTDownloader_v2
                 DownSub(file);
             }
             else
-                MetroFramework.MetroMessageBox.Show(this, "Please select a valid dir or file");
+                this.Invoke(new MethodInvoker(() => MetroFramework.MetroMessageBox.Show(this, "Please select a valid dir or file")));
 
             }
             
@@ -478,7 +481,7 @@ namespace SRTDownloader_v2
                                 AppendSuccess("Subtitle saved");
                                 if (finish = true)
                                 {
-                                    metroProgressBar2.Value = 100;
+                                    this.Invoke(new MethodInvoker(() => metroProgressBar2.Value = 100));
                                 }
                             }//if loop for not empty link
                         }
@@ -491,8 +494,11 @@ namespace SRTDownloader_v2
                     }//for loop
                     logoutReq = proxy.LogOut(loginReq.token);
 
-                    MetroFramework.MetroMessageBox.Show(this, "All Subtitles downloaded");
-                    metroProgressBar2.ProgressBarStyle = ProgressBarStyle.Blocks;
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        MetroFramework.MetroMessageBox.Show(this, "All Subtitles downloaded");
+                        metroProgressBar2.ProgressBarStyle = ProgressBarStyle.Blocks;
+                    }));
                 }//try loop
                 catch (Exception ex)
                 {
@@ -501,7 +507,7 @@ namespace SRTDownloader_v2
             } //if loop for checking net connection
             else
             {
-                MetroFramework.MetroMessageBox.Show(this, "Please check your internect connection");
+                this.Invoke(new MethodInvoker(() => MetroFramework.MetroMessageBox.Show(this, "Please check your internect connection")));
                 
             }
         }//DownSub function ends
@@ -606,7 +612,7 @@ namespace SRTDownloader_v2
                  }//if loop for checking net connection
                  else
                  {
-                     MetroFramework.MetroMessageBox.Show(this, "Please check your net connection");
+                     this.Invoke(new MethodInvoker(() => MetroFramework.MetroMessageBox.Show(this, "Please check your net connection")));
                  }
              
      }//DownSub function ends

@@ -32,9 +32,6 @@ namespace MetroFramework
 
         public static DialogResult Show(IWin32Window owner, string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            Control control = owner as Control;
-            if (control != null && control.InvokeRequired)
-                return (DialogResult)control.Invoke(new Func<DialogResult>(() => MessageBox.Show(owner, message, title, buttons, icon)));
             return MessageBox.Show(owner, message, title, buttons, icon);
         }
     }

@@ -22,6 +22,8 @@ namespace SRTDownloader_v2.Tests
 
         static Control Start()
         {
+            // As under a debugger: a control touched from another thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Control control = null;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
