@@ -7,6 +7,7 @@ using System.IO;
 using CookComputing.XmlRpc;
 using GetHash;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO.Compression;
 using System.Net;
 using MetroFramework.Forms;
@@ -432,20 +433,20 @@ namespace SRTDownloader_v2
                             // Only the first result's SubBad flag gates the choice. The highest
                             // SubRating wins and ties keep the earlier entry because the test is
                             // strict: ratings "6.5", "8.0", "8.0" pick the second. Ratings are
-                            // parsed with the current culture; a parse failure or an empty data
-                            // array throws into the catch below and the file is reported as not
-                            // found.
+                            // parsed with a dot whatever the culture; a parse failure or an empty
+                            // data array throws into the catch below and the file is reported as
+                            // not found.
                             if (searchSub.data[0].SubBad != "1")
                             {
                                 AppendSuccess("Sutitle Found");
                                 found = true;
                                 string strrate = searchSub.data[0].SubRating;
-                                double rate = Convert.ToDouble(strrate);
+                                double rate = Convert.ToDouble(strrate, CultureInfo.InvariantCulture);
                                 strlink = searchSub.data[0].SubDownloadLink;
                                 for (int j = 1; j < searchSub.data.Length; j++)
                                 {
                                     string strrate1 = searchSub.data[j].SubRating;
-                                    double rate1 = Convert.ToDouble(strrate1);
+                                    double rate1 = Convert.ToDouble(strrate1, CultureInfo.InvariantCulture);
                                     if (rate1 > rate)
                                     {
                                         strlink = searchSub.data[j].SubDownloadLink;
@@ -561,14 +562,14 @@ namespace SRTDownloader_v2
                          if (searchSub.data[0].SubBad != "1")
                          {
                              string strrate = searchSub.data[0].SubRating;
-                             double rate = Convert.ToDouble(strrate);
+                             double rate = Convert.ToDouble(strrate, CultureInfo.InvariantCulture);
                              strlink = searchSub.data[0].SubDownloadLink;
                              // Starting at 0 compares the first entry with itself, which the
                              // strict test ignores.
                              for (int j = 0; j < searchSub.data.Length; j++)
                              {
                                  string strrate1 = searchSub.data[j].SubRating;
-                                 double rate1 = Convert.ToDouble(strrate1);
+                                 double rate1 = Convert.ToDouble(strrate1, CultureInfo.InvariantCulture);
                                  if (rate1 > rate)
                                  {
                                      strlink = searchSub.data[j].SubDownloadLink;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -24,6 +25,8 @@ namespace SRTDownloader_v2.Tests
         {
             // As under a debugger: a control touched from another thread throws.
             Control.CheckForIllegalCrossThreadCalls = true;
+            // As on a machine whose decimal separator is a comma.
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("fr-FR");
             Control control = null;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
