@@ -146,7 +146,7 @@ namespace SRTDownloader_v2
             }
             else if (Korean.Checked)
             {
-                l = "kot";
+                l = "kor";
             }
             else if (Latvian.Checked)
             {
@@ -154,7 +154,7 @@ namespace SRTDownloader_v2
             }
             else if (Nepali.Checked)
             {
-                l = "np";
+                l = "nep";
             }
             else if (Portugese.Checked)
             {
@@ -274,9 +274,9 @@ namespace SRTDownloader_v2
                 case "hun": {      Hungarian.Checked = true;   break;}
                 case "ita": {      Italian.Checked = true;   break;}
                 case "jpn": {      Japanese.Checked = true;   break;}
-                case "kot": {      Korean.Checked = true;   break;}
+                case "kor": {      Korean.Checked = true;   break;}
                 case "lav": {      Latvian.Checked = true;   break;}
-                case "np": {      Nepali.Checked = true;   break;}
+                case "nep": {      Nepali.Checked = true;   break;}
                 case "por": {      Portugese.Checked = true;   break;}
                 case "rum": {      Romanian.Checked = true;   break;}
                 case "rus": {      Russian.Checked = true;   break;}

@@ -70,6 +70,31 @@ namespace SRTDownloader_v2.Tests
             }
         }
 
+        [Theory]
+        [InlineData("Korean", "one-korean.srt")]
+        [InlineData("Nepali", "one-nepali.srt")]
+        public void SavedLanguageIsRestoredAndSearchedByItsThreeLetterCode(string language, string subtitle)
+        {
+            using (var app = new App())
+            {
+                app.SetChecked("English", false);
+                app.SetChecked(language, true);
+                app.Click("savebtn");
+                Assert.Equal("Settings has been Updated Sucessfully", Ui.CloseMessageBox());
+            }
+            Ui.Settings.Reload();
+            Ui.PointAtServer();
+
+            using (var app = new App())
+            {
+                Assert.True(Ui.Do(() => app.Get<CheckBox>(language).Checked));
+                string media = server.Media("one.mkv");
+                app.Download(ServerFixture.Win(media + "/one.mkv"));
+                app.WaitIdle();
+                Assert.Equal(ServerFixture.Subtitle(subtitle), File.ReadAllText(media + "/one.srt"));
+            }
+        }
+
         [Fact]
         public void SaveStoresTheLanguageAndLookAndTheNextStartRestoresThem()
         {

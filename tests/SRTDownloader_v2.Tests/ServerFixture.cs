@@ -31,6 +31,8 @@ namespace SRTDownloader_v2.Tests
                 "videos/one.mkv\teng\t8.0\t0\tone-best.srt",
                 "videos/one.mkv\teng\t8.0\t0\tone-tie.srt",
                 "videos/one.mkv\tfre\t9.5\t0\tone-french.srt",
+                "videos/one.mkv\tkor\t7.0\t0\tone-korean.srt",
+                "videos/one.mkv\tnep\t7.0\t0\tone-nepali.srt",
                 "videos/two.avi\teng\t7.0\t0\ttwo.srt",
                 "videos/three.mp4\teng\t5.0\t0\tthree.srt",
                 "videos/bad.mkv\teng\t9.0\t1\tbad-flagged.srt",
