@@ -687,9 +687,9 @@ namespace SRTDownloader_v2
 
         /// <summary>
         /// Unpacks a gzip file in 4096-byte chunks until Read returns 0. leaveOpen is true, so
-        /// closing zipper leaves sr open and it is closed separately in finally. Errors go only to
-        /// Debug.Assert, which exists only in debug builds; in a release build the caller goes on
-        /// and deletes the archive.
+        /// closing zipper leaves sr open and it is closed separately in finally. An error also goes
+        /// to Debug.Assert in debug builds; the partly written .srt is removed and the error
+        /// rethrown, so the caller reports the file as not found and keeps the archive.
         /// </summary>
         private void TestDecompress(string srcFile, string dstFile)
         {
@@ -719,6 +719,13 @@ namespace SRTDownloader_v2
             catch (Exception ex)
             {
                 Debug.Assert(false, ex.ToString());
+                if (sw != null)
+                {
+                    sw.Close();
+                    sw = null;
+                    File.Delete(dstFile);
+                }
+                throw;
             }
             finally
             {

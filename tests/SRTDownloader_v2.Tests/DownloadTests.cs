@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -108,6 +109,12 @@ namespace SRTDownloader_v2.Tests
                 app.WaitIdle();
                 Assert.Equal("Subtitle not found for bad.mkv", app.Statuses.Last());
                 Assert.False(File.Exists(media + "/bad.srt"));
+
+                // An archive that is not gzip fails the unpacking and leaves no .srt behind.
+                File.WriteAllText(media + "/corrupt.gz", "not gzip");
+                var unpack = typeof(mainForm).GetMethod("TestDecompress", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Throws<TargetInvocationException>(() => unpack.Invoke(app.Form, new object[] { Win(media + "/corrupt.gz"), Win(media + "/corrupt.srt") }));
+                Assert.False(File.Exists(media + "/corrupt.srt"));
 
                 Ui.Settings["connectionCheckHost"] = "127.0.0.2";
                 app.Download(Win(media + "/missing.mkv"));
