@@ -776,6 +776,7 @@ namespace SRTDownloader_v2
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             timer1.Stop();
+            metroProgressBar2.ProgressBarStyle = ProgressBarStyle.Blocks;
             
         }
 
