@@ -808,7 +808,7 @@ namespace SRTDownloader_v2
 
         private void metroPanel1_DragEnter(object sender, DragEventArgs e)
         {
-                e.Effect = DragDropEffects.All;
+                e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void metroPanel1_DragDrop(object sender, DragEventArgs e)
