@@ -1,5 +1,4 @@
 // Stand-in for the MetroFramework UI library: the enums and the message box that the program calls.
-using System;
 using System.Windows.Forms;
 
 namespace MetroFramework
@@ -15,8 +14,8 @@ namespace MetroFramework
     public enum MetroLabelWeight { Light, Regular, Bold }
 
     /// <summary>
-    /// A real message box owned by the given window. Called off the owner's UI thread, it is shown
-    /// on that thread through Invoke, and the caller waits for the answer.
+    /// A real message box owned by the given window, shown on the calling thread, so the caller
+    /// must be on the owner's UI thread.
     /// </summary>
     public static class MetroMessageBox
     {
