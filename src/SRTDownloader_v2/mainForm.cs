@@ -53,11 +53,11 @@ namespace SRTDownloader_v2
 
         private void styleSwitch_Click(object sender, EventArgs e)
         {
-            // The upper bound is exclusive, so l ranges 0 to 12 and is cast straight to a
+            // The upper bound is exclusive, so styleIndex ranges 0 to 12 and is cast straight to a
             // MetroColorStyle value.
             Random rand = new Random();
-            int l = rand.Next(0, 13);
-            metroStyleManager.Style = (MetroFramework.MetroColorStyle) l;
+            int styleIndex = rand.Next(0, 13);
+            metroStyleManager.Style = (MetroFramework.MetroColorStyle) styleIndex;
             // Stored as the enum name so mainForm_Load can match it.
             setStyle =  metroStyleManager.Style.ToString();
         }
@@ -83,130 +83,130 @@ namespace SRTDownloader_v2
         private void metroButton3_Click(object sender, EventArgs e)
         {
 
-            string l = "eng";
+            string lang = "eng";
 
             if (English.Checked) {
-                l = "eng";
+                lang = "eng";
             }
             else if (Arabic.Checked)
             {
-                l = "ara";
+                lang = "ara";
             }
             else if (Bulgarian.Checked)
             {
-                l = "bul";
+                lang = "bul";
             }
             else if (Chinese.Checked)
             {
-                l = "chi";
+                lang = "chi";
             }
             else if (Czech.Checked)
             {
-                l = "cze";
+                lang = "cze";
             }
             else if (Danish.Checked)
             {
-                l = "dan";
+                lang = "dan";
             }
             else if (Dutch.Checked)
             {
-                l = "dut";
+                lang = "dut";
             }
             else if (Finnish.Checked)
             {
-                l = "fin";
+                lang = "fin";
             }
             else if (French.Checked)
             {
-                l = "fre";
+                lang = "fre";
             }
             else if (Germany.Checked)
             {
-                l = "ger";
+                lang = "ger";
             }
             else if (Hebrew.Checked)
             {
-                l = "heb";
+                lang = "heb";
             }
             else if (Hindi.Checked)
             {
-                l = "hin";
+                lang = "hin";
             }
             else if (Hungarian.Checked)
             {
-                l = "hun";
+                lang = "hun";
             }
             else if (Italian.Checked)
             {
-                l = "ita";
+                lang = "ita";
             }
             else if (Japanese.Checked)
             {
-                l = "jpn";
+                lang = "jpn";
             }
             else if (Korean.Checked)
             {
-                l = "kor";
+                lang = "kor";
             }
             else if (Latvian.Checked)
             {
-                l = "lav";
+                lang = "lav";
             }
             else if (Nepali.Checked)
             {
-                l = "nep";
+                lang = "nep";
             }
             else if (Portugese.Checked)
             {
-                l = "por";
+                lang = "por";
             }
             else if (Romanian.Checked)
             {
-                l = "rum";
+                lang = "rum";
             }
             else if (Russian.Checked)
             {
-                l = "rus";
+                lang = "rus";
             }
             else if (Serbian.Checked)
             {
-                l = "scc";
+                lang = "scc";
             }
             else if (Slovenian.Checked)
             {
-                l = "slv";
+                lang = "slv";
             }
             else if (Spanish.Checked)
             {
-                l = "spa";
+                lang = "spa";
             }
             else if (Swedish.Checked)
             {
-                l = "swe";
+                lang = "swe";
             }
             else if (Thai.Checked)
             {
-                l = "tha";
+                lang = "tha";
             }
             else if (Turkish.Checked)
             {
-                l = "tur";
+                lang = "tur";
             }
             else if (Urdu.Checked)
             {
-                l = "urd";
+                lang = "urd";
             }
             else if (Ukranian.Checked)
             {
-                l = "ukr";
+                lang = "ukr";
             }
             else if (Vienamese.Checked)
             {
-                l = "vie";
+                lang = "vie";
             }
 
             // Nothing chosen on the Options tab persists until Save writes these three values.
-            Properties.Settings.Default.langPref = l;
+            Properties.Settings.Default.langPref = lang;
             Properties.Settings.Default.style = setStyle;
             Properties.Settings.Default.theme = setTheme;
             Properties.Settings.Default.Save();
@@ -223,13 +223,11 @@ namespace SRTDownloader_v2
 		private void mainForm_Load(object sender, EventArgs e)
 		{
             
-            string l = Properties.Settings.Default.langPref;
-            string k = Properties.Settings.Default.style;
-            string m = Properties.Settings.Default.theme;
-            setStyle = k;
-            setTheme = m;
+            string lang = Properties.Settings.Default.langPref;
+            setStyle = Properties.Settings.Default.style;
+            setTheme = Properties.Settings.Default.theme;
       
-            switch (k)
+            switch (setStyle)
             {
                 case "Black":    { metroStyleManager.Style = MetroFramework.MetroColorStyle.Black; break; }
                 case "Blue":     { metroStyleManager.Style = MetroFramework.MetroColorStyle.Blue; break; }
@@ -248,7 +246,7 @@ namespace SRTDownloader_v2
                 case "Yellow":   { metroStyleManager.Style = MetroFramework.MetroColorStyle.Yellow; break; }
             }
 
-            switch (m)
+            switch (setTheme)
             {
                 case "Light": { metroStyleManager.Theme = MetroFramework.MetroThemeStyle.Light; break; }
                 case "Dark": { metroStyleManager.Theme = MetroFramework.MetroThemeStyle.Dark; break; }
@@ -257,7 +255,7 @@ namespace SRTDownloader_v2
 
             // Codes must match those written by the save handler; a code missing here restores no
             // box.
-            switch (l)
+            switch (lang)
             {
                 case "eng":{     English.Checked = true;    break;}
                 case "ara":{      Arabic.Checked = true;   break;}
