@@ -70,7 +70,7 @@ namespace SRTDownloader_v2
             setTheme = metroStyleManager.Theme.ToString();
         }
 
-        private void metroCheckBox7_CheckedChanged(object sender, EventArgs e)
+        private void English_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -80,7 +80,7 @@ namespace SRTDownloader_v2
         /// is stored as langPref and later sent as the search language, so each code here needs a
         /// matching case in mainForm_Load.
         /// </summary>
-        private void metroButton3_Click(object sender, EventArgs e)
+        private void savebtn_Click(object sender, EventArgs e)
         {
 
             string lang = "eng";
@@ -1218,7 +1218,7 @@ namespace SRTDownloader_v2
             this.English.Text = "English";
             this.metroToolTip1.SetToolTip(this.English, "Choose Any One Language");
             this.English.UseSelectable = true;
-            this.English.CheckedChanged += new System.EventHandler(this.metroCheckBox7_CheckedChanged);
+            this.English.CheckedChanged += new System.EventHandler(this.English_CheckedChanged);
             this.English.CheckStateChanged += new System.EventHandler(this.English_CheckStateChanged);
             // 
             // metroLabel16
@@ -1309,7 +1309,7 @@ namespace SRTDownloader_v2
             this.Dutch.Text = "Dutch";
             this.metroToolTip1.SetToolTip(this.Dutch, "Choose Any One Language");
             this.Dutch.UseSelectable = true;
-            this.Dutch.CheckedChanged += new System.EventHandler(this.metroCheckBox7_CheckedChanged);
+            this.Dutch.CheckedChanged += new System.EventHandler(this.English_CheckedChanged);
             this.Dutch.CheckStateChanged += new System.EventHandler(this.English_CheckStateChanged);
             // 
             // Finnish
@@ -1645,7 +1645,7 @@ namespace SRTDownloader_v2
             this.savebtn.Text = "Save Settings";
             this.metroToolTip1.SetToolTip(this.savebtn, "Click This Button to Save Your Settings");
             this.savebtn.UseSelectable = true;
-            this.savebtn.Click += new System.EventHandler(this.metroButton3_Click);
+            this.savebtn.Click += new System.EventHandler(this.savebtn_Click);
             // 
             // metroTabPage1
             // 
