@@ -31,9 +31,9 @@ namespace SRTDownloader_v2
         string setStyle;
         string setTheme;
         /// <summary>
-        /// Matches AppendSuccess so it can be passed to Invoke.
+        /// Matches ShowStatus so it can be passed to Invoke.
         /// </summary>
-        private delegate void DoWorkDelegate(string msg);
+        private delegate void ShowStatusDelegate(string msg);
         /// <summary>
         /// Starts true to match metroCheckBox1, which the designer sets checked.
         /// </summary>
@@ -353,7 +353,7 @@ namespace SRTDownloader_v2
                 // files is a deferred query, so Count() and the foreach each run the directory
                 // scan.
                 int j = files.Count();
-                AppendSuccess("Total video files found: " + j.ToString());
+                ShowStatus("Total video files found: " + j.ToString());
                 foreach (string i in files)
                 {
                     DownSub(i);
@@ -415,7 +415,7 @@ namespace SRTDownloader_v2
                         // Shows the text after the last backslash: "C:\Videos\Movie.mkv" gives
                         // "Movie.mkv". With no backslash LastIndexOf returns -1 and the whole path
                         // is shown.
-                        AppendSuccess("Searching subtitle for: " + paths[i].Substring(paths[i].LastIndexOf(Convert.ToChar("\\")) + 1, paths[i].Length - (paths[i].LastIndexOf(Convert.ToChar("\\")) + 1)));
+                        ShowStatus("Searching subtitle for: " + paths[i].Substring(paths[i].LastIndexOf(Convert.ToChar("\\")) + 1, paths[i].Length - (paths[i].LastIndexOf(Convert.ToChar("\\")) + 1)));
                         search = true;
                         // This overload always searches with "eng" and ignores the saved
                         // preference; it also never checks Smart Download.
@@ -436,7 +436,7 @@ namespace SRTDownloader_v2
                             // not found.
                             if (searchSub.data[0].SubBad != "1")
                             {
-                                AppendSuccess("Sutitle Found");
+                                ShowStatus("Sutitle Found");
                                 found = true;
                                 string strrate = searchSub.data[0].SubRating;
                                 double rate = Convert.ToDouble(strrate, CultureInfo.InvariantCulture);
@@ -477,7 +477,7 @@ namespace SRTDownloader_v2
                                 TestDecompress(subPath, subPath1);
                                 File.Delete(subPath);
                                
-                                AppendSuccess("Subtitle saved");
+                                ShowStatus("Subtitle saved");
                                 if (finish = true)
                                 {
                                     this.Invoke(new MethodInvoker(() => metroProgressBar2.Value = 100));
@@ -488,7 +488,7 @@ namespace SRTDownloader_v2
                         {
                             // Every failure inside the per-file try, from search to download, ends
                             // up with this message, and the loop moves on to the next file.
-                            AppendSuccess("Subtitle not found for " + paths[i].Substring(paths[i].LastIndexOf(Convert.ToChar("\\")) + 1, paths[i].Length - (paths[i].LastIndexOf(Convert.ToChar("\\")) + 1)));
+                            ShowStatus("Subtitle not found for " + paths[i].Substring(paths[i].LastIndexOf(Convert.ToChar("\\")) + 1, paths[i].Length - (paths[i].LastIndexOf(Convert.ToChar("\\")) + 1)));
                         }
                     }//for loop
                     logoutReq = proxy.LogOut(loginReq.token);
@@ -521,7 +521,7 @@ namespace SRTDownloader_v2
          // its .srt costs no network traffic.
          if (isSmartDownload && SubtitleExists(paths))
          {
-             AppendSuccess("Skipping Download for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)) + "as video file already have Subtitle (*.srt) file available. Uncheck 'Smart Download' to stop this.");
+             ShowStatus("Skipping Download for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)) + "as video file already have Subtitle (*.srt) file available. Uncheck 'Smart Download' to stop this.");
              return;
          }
                 System.Net.WebClient Client = new System.Net.WebClient();
@@ -548,7 +548,7 @@ namespace SRTDownloader_v2
                          fdets[0].moviehash = hash;
                          fdets[0].moviebytesize = fSize;
 
-                         AppendSuccess("Searching subtitle for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
+                         ShowStatus("Searching subtitle for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
                          search = true;
 
                          SubReturn searchSub = proxy.SearchSubtitles(loginReq.token, fdets);
@@ -578,7 +578,7 @@ namespace SRTDownloader_v2
 
                          if (strlink != null)
                          {
-                             AppendSuccess("Subtitle Found");
+                             ShowStatus("Subtitle Found");
                              found = true;
                              // Same derivation as in the batch overload: "C:\Videos\Movie.mkv"
                              // gives "C:\Videos\Movie.gz" and "C:\Videos\Movie.srt", and a dot
@@ -594,7 +594,7 @@ namespace SRTDownloader_v2
                              Client.DownloadFile(strlink, subPath);
                              TestDecompress(subPath, subPath1);
                              File.Delete(subPath);
-                             AppendSuccess("Subtitle Downloaded");
+                             ShowStatus("Subtitle Downloaded");
                              finish = true;
 
                          }//if loop for not empty link
@@ -604,7 +604,7 @@ namespace SRTDownloader_v2
                      }//try loop
                      catch (Exception ex)
                      {
-                         AppendSuccess("Subtitle not found for " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
+                         ShowStatus("Subtitle not found for " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
 
                      }
 
@@ -640,15 +640,15 @@ namespace SRTDownloader_v2
      }
 
         /// <summary>
-        /// Replaces the status text rather than appending. From the worker thread it Invokes itself
+        /// Replaces the status text. From the worker thread it Invokes itself
         /// on the UI thread, which blocks the worker until the text is set.
         /// </summary>
-        private void AppendSuccess(string msg)
+        private void ShowStatus(string msg)
         {
             //if it is a Thread that is created here
             if (InvokeRequired)
             {
-                DoWorkDelegate d = new DoWorkDelegate(AppendSuccess);
+                ShowStatusDelegate d = new ShowStatusDelegate(ShowStatus);
                 this.Invoke(d, new object[] { msg });
             }//if called from same thread
             else
