@@ -462,20 +462,20 @@ namespace SRTDownloader_v2
                                 // "C:\Videos\Movie.srt". A path whose last dot comes before its
                                 // last backslash gives a negative length and Substring throws.
                                 int lastKnownSlash = paths[i].LastIndexOf("\\");//to fetch the file name 
-                                int lastKnownQuote = paths[i].LastIndexOf(".");//to ftch the fil format 
+                                int lastKnownDot = paths[i].LastIndexOf(".");//to ftch the fil format 
                                 string targetDirectory = paths[i].Substring(0, lastKnownSlash);
-                                string fileName = paths[i].Substring(lastKnownSlash, (lastKnownQuote - lastKnownSlash)) + ".gz";
-                                string subPath = targetDirectory + fileName;
-                                string fileName1 = paths[i].Substring(lastKnownSlash, (lastKnownQuote - lastKnownSlash)) + ".srt";
-                                string subPath1 = targetDirectory + fileName1;
+                                string gzName = paths[i].Substring(lastKnownSlash, (lastKnownDot - lastKnownSlash)) + ".gz";
+                                string gzPath = targetDirectory + gzName;
+                                string srtName = paths[i].Substring(lastKnownSlash, (lastKnownDot - lastKnownSlash)) + ".srt";
+                                string srtPath = targetDirectory + srtName;
 
                                 // The archive is written next to the video, unpacked to .srt, then
                                 // removed, so unpacking must come before the delete.
                                 // FileMode.Create in TestDecompress overwrites an existing .srt.
-                                Client.DownloadFile(strlink, subPath);
+                                Client.DownloadFile(strlink, gzPath);
 
-                                TestDecompress(subPath, subPath1);
-                                File.Delete(subPath);
+                                TestDecompress(gzPath, srtPath);
+                                File.Delete(gzPath);
                                
                                 ShowStatus("Subtitle saved");
                                 if (finish = true)
@@ -515,13 +515,13 @@ namespace SRTDownloader_v2
      /// Handles one video: logs in, searches, downloads and logs out. The folder branch of DoWork
      /// calls this once per file, so each file gets its own login.
      /// </summary>
-     public void DownSub(string paths)//for batch
+     public void DownSub(string videoPath)//for batch
      {
          // The skip check runs before the connection test and login, so a video that already has
          // its .srt costs no network traffic.
-         if (isSmartDownload && SubtitleExists(paths))
+         if (isSmartDownload && SubtitleExists(videoPath))
          {
-             ShowStatus("Skipping Download for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)) + "as video file already have Subtitle (*.srt) file available. Uncheck 'Smart Download' to stop this.");
+             ShowStatus("Skipping Download for: " + videoPath.Substring(videoPath.LastIndexOf(Convert.ToChar("\\")) + 1, videoPath.Length - (videoPath.LastIndexOf(Convert.ToChar("\\")) + 1)) + "as video file already have Subtitle (*.srt) file available. Uncheck 'Smart Download' to stop this.");
              return;
          }
                 System.Net.WebClient Client = new System.Net.WebClient();
@@ -529,9 +529,9 @@ namespace SRTDownloader_v2
                  {
                      Opensubhub proxy = (Opensubhub)XmlRpcProxyGen.Create(typeof(Opensubhub));
                      proxy.Url = Properties.Settings.Default.serverUrl;
-                     byte[] movieHash = Main.ComputeHash(paths);
+                     byte[] movieHash = Main.ComputeHash(videoPath);
                      string hash = Main.ToHexadecimal(movieHash);
-                     FileInfo f = new FileInfo(paths);
+                     FileInfo f = new FileInfo(videoPath);
                      double fSize = f.Length;
                      LoginRequest loginReq;
                      LogoutRequest logoutReq;
@@ -548,7 +548,7 @@ namespace SRTDownloader_v2
                          fdets[0].moviehash = hash;
                          fdets[0].moviebytesize = fSize;
 
-                         ShowStatus("Searching subtitle for: " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
+                         ShowStatus("Searching subtitle for: " + videoPath.Substring(videoPath.LastIndexOf(Convert.ToChar("\\")) + 1, videoPath.Length - (videoPath.LastIndexOf(Convert.ToChar("\\")) + 1)));
                          search = true;
 
                          SubReturn searchSub = proxy.SearchSubtitles(loginReq.token, fdets);
@@ -583,17 +583,17 @@ namespace SRTDownloader_v2
                              // Same derivation as in the batch overload: "C:\Videos\Movie.mkv"
                              // gives "C:\Videos\Movie.gz" and "C:\Videos\Movie.srt", and a dot
                              // must follow the last backslash.
-                             int lastKnownSlash = paths.LastIndexOf("\\");//to fetch the file name 
-                             int lastKnownQuote = paths.LastIndexOf(".");//to ftch the fil format 
-                             string targetDirectory = paths.Substring(0, lastKnownSlash);
-                             string fileName = paths.Substring(lastKnownSlash, (lastKnownQuote - lastKnownSlash)) + ".gz";
-                             string subPath = targetDirectory + fileName;
-                             string fileName1 = paths.Substring(lastKnownSlash, (lastKnownQuote - lastKnownSlash)) + ".srt";
-                             string subPath1 = targetDirectory + fileName1;
+                             int lastKnownSlash = videoPath.LastIndexOf("\\");//to fetch the file name 
+                             int lastKnownDot = videoPath.LastIndexOf(".");//to ftch the fil format 
+                             string targetDirectory = videoPath.Substring(0, lastKnownSlash);
+                             string gzName = videoPath.Substring(lastKnownSlash, (lastKnownDot - lastKnownSlash)) + ".gz";
+                             string gzPath = targetDirectory + gzName;
+                             string srtName = videoPath.Substring(lastKnownSlash, (lastKnownDot - lastKnownSlash)) + ".srt";
+                             string srtPath = targetDirectory + srtName;
 
-                             Client.DownloadFile(strlink, subPath);
-                             TestDecompress(subPath, subPath1);
-                             File.Delete(subPath);
+                             Client.DownloadFile(strlink, gzPath);
+                             TestDecompress(gzPath, srtPath);
+                             File.Delete(gzPath);
                              ShowStatus("Subtitle Downloaded");
                              finish = true;
 
@@ -604,7 +604,7 @@ namespace SRTDownloader_v2
                      }//try loop
                      catch (Exception ex)
                      {
-                         ShowStatus("Subtitle not found for " + paths.Substring(paths.LastIndexOf(Convert.ToChar("\\")) + 1, paths.Length - (paths.LastIndexOf(Convert.ToChar("\\")) + 1)));
+                         ShowStatus("Subtitle not found for " + videoPath.Substring(videoPath.LastIndexOf(Convert.ToChar("\\")) + 1, videoPath.Length - (videoPath.LastIndexOf(Convert.ToChar("\\")) + 1)));
 
                      }
 
@@ -615,7 +615,7 @@ namespace SRTDownloader_v2
                  }
              
      }//DownSub function ends
-     private bool SubtitleExists(string paths)
+     private bool SubtitleExists(string videoPath)
      {
          
 
@@ -623,13 +623,13 @@ namespace SRTDownloader_v2
              // would write; "C:\Videos\Movie.mkv" checks "C:\Videos\Movie.srt". The same Substring
              // rule applies, and since DownSub calls this outside its try, an exception here
              // leaves DownSub.
-             int lastKnownSlash = paths.LastIndexOf("\\");//to fetch the file name 
-             int lastKnownQuote = paths.LastIndexOf(".");//to ftch the fil format 
-             string targetDirectory = paths.Substring(0, lastKnownSlash);
-             string fileName1 = paths.Substring(lastKnownSlash, (lastKnownQuote - lastKnownSlash)) + ".srt";
-             string subPath1 = targetDirectory + fileName1;
+             int lastKnownSlash = videoPath.LastIndexOf("\\");//to fetch the file name 
+             int lastKnownDot = videoPath.LastIndexOf(".");//to ftch the fil format 
+             string targetDirectory = videoPath.Substring(0, lastKnownSlash);
+             string srtName = videoPath.Substring(lastKnownSlash, (lastKnownDot - lastKnownSlash)) + ".srt";
+             string srtPath = targetDirectory + srtName;
 
-             if (File.Exists(subPath1))
+             if (File.Exists(srtPath))
              {
                  return true;
              }
