@@ -471,10 +471,10 @@ namespace SRTDownloader_v2
 
                                 // The archive is written next to the video, unpacked to .srt, then
                                 // removed, so unpacking must come before the delete.
-                                // FileMode.Create in TestDecompress overwrites an existing .srt.
+                                // FileMode.Create in Decompress overwrites an existing .srt.
                                 Client.DownloadFile(strlink, gzPath);
 
-                                TestDecompress(gzPath, srtPath);
+                                Decompress(gzPath, srtPath);
                                 File.Delete(gzPath);
                                
                                 ShowStatus("Subtitle saved");
@@ -592,7 +592,7 @@ namespace SRTDownloader_v2
                              string srtPath = targetDirectory + srtName;
 
                              Client.DownloadFile(strlink, gzPath);
-                             TestDecompress(gzPath, srtPath);
+                             Decompress(gzPath, srtPath);
                              File.Delete(gzPath);
                              ShowStatus("Subtitle Downloaded");
                              finish = true;
@@ -689,7 +689,7 @@ namespace SRTDownloader_v2
         /// to Debug.Assert in debug builds; the partly written .srt is removed and the error
         /// rethrown, so the caller reports the file as not found and keeps the archive.
         /// </summary>
-        private void TestDecompress(string srcFile, string dstFile)
+        private void Decompress(string srcFile, string dstFile)
         {
             FileStream sr = null;
             FileStream sw = null;

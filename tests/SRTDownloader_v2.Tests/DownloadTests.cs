@@ -112,7 +112,7 @@ namespace SRTDownloader_v2.Tests
 
                 // An archive that is not gzip fails the unpacking and leaves no .srt behind.
                 File.WriteAllText(media + "/corrupt.gz", "not gzip");
-                var unpack = typeof(mainForm).GetMethod("TestDecompress", BindingFlags.NonPublic | BindingFlags.Instance);
+                var unpack = typeof(mainForm).GetMethod("Decompress", BindingFlags.NonPublic | BindingFlags.Instance);
                 Assert.Throws<TargetInvocationException>(() => unpack.Invoke(app.Form, new object[] { Win(media + "/corrupt.gz"), Win(media + "/corrupt.srt") }));
                 Assert.False(File.Exists(media + "/corrupt.srt"));
 
