@@ -705,7 +705,7 @@ namespace SRTDownloader_v2
 
                 while (true)
                 {
-                    rd = zipper.Read(wdata, 0, 4096);
+                    rd = zipper.Read(wdata, 0, wdata.Length);
                     if (rd != 0)
                     {
                         sw.Write(wdata, 0, rd);
