@@ -352,11 +352,11 @@ namespace SRTDownloader_v2
                     select s;
                 // files is a deferred query, so Count() and the foreach each run the directory
                 // scan.
-                int j = files.Count();
-                ShowStatus("Total video files found: " + j.ToString());
-                foreach (string i in files)
+                int fileCount = files.Count();
+                ShowStatus("Total video files found: " + fileCount.ToString());
+                foreach (string file in files)
                 {
-                    DownSub(i);
+                    DownSub(file);
                 }
                 this.Invoke(new MethodInvoker(() =>
                 {
