@@ -640,8 +640,8 @@ namespace SRTDownloader_v2
      }
 
         /// <summary>
-        /// Replaces the status text. From the worker thread it Invokes itself
-        /// on the UI thread, which blocks the worker until the text is set.
+        /// Replaces the status text. From the worker thread it Invokes itself on the UI thread,
+        /// which blocks the worker until the text is set.
         /// </summary>
         private void ShowStatus(string msg)
         {
@@ -746,8 +746,9 @@ namespace SRTDownloader_v2
         }
 
         /// <summary>
-        /// Opens and closes a TCP connection to port 80 on the connectionCheckHost setting's host; any failure, including
-        /// name lookup, counts as offline. The call blocks until the connect succeeds or fails.
+        /// Opens and closes a TCP connection to port 80 on the connectionCheckHost setting's host;
+        /// any failure, including name lookup, counts as offline. The call blocks until the connect
+        /// succeeds or fails.
         /// </summary>
         public bool IsConnectedToInternet()
         {
